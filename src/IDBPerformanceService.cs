@@ -1,4 +1,3 @@
-using Kingdee.BOS.Core.List.PlugIn.Args;
 using Kingdee.BOS.Orm.DataEntity;
 using System;
 using System.Data;

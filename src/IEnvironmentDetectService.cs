@@ -1,4 +1,3 @@
-using Kingdee.BOS.BusinessDomain;
 using Kingdee.BOS.DataCenterInfo;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.BusinessEntity.CloudHealthCenter;

@@ -1,0 +1,6 @@
+// Stand-in for the platform's types in Kingdee.BOS.Util: empty declarations, since the contracts only name them.
+namespace Kingdee.BOS.Util
+{
+    public class FTPFileServer { }
+    public class HTTPFileServer { }
+}
