@@ -127,7 +127,7 @@ namespace Kingdee.BOS.MC.Contracts
         /// <returns>保存结果</returns>
         [OperationContract]
         [FaultContract(typeof(ServiceFault))]
-        IDataCenterInfo SaveBizDataCenter(Context mgmt, IDataCenterInfo dc, bool isRegistQueryDb=false);
+        IDataCenterInfo SaveBizDataCenter(Context mgmt, IDataCenterInfo dc, bool isRegistQueryDb=true);
 
         /// <summary>
         /// 保存第三方数据中心
