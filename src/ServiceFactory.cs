@@ -57,14 +57,14 @@ namespace Kingdee.BOS.MC.Contracts
             }
             // The key is the full assembly-qualified name, so the lookup only matches when the
             // interface comes from the same assembly version that was registered.
-            T local = ServiceFactory._mapServer.GetService<T>(typeof(T).AssemblyQualifiedName, url);
+            T service = ServiceFactory._mapServer.GetService<T>(typeof(T).AssemblyQualifiedName, url);
             // A missing mapping or an implementation that failed to load shows up here as a
             // KDException rather than a null return.
-            if (local == null)
+            if (service == null)
             {
                 throw new KDException("???", "instance==null");
             }
-            return local;
+            return service;
         }
 
         /// <summary>
@@ -77,8 +77,7 @@ namespace Kingdee.BOS.MC.Contracts
             {
                 // The whole set of mappings is only added on a management site; anywhere else
                 // GetService throws for every contract.
-                bool flag = KDConfiguration.Current.IsManagementSite;
-                if (flag)
+                if (KDConfiguration.Current.IsManagementSite)
                 {
                     ServiceFactory._mapServer.Add(typeof(IProductModelManager).AssemblyQualifiedName, "Kingdee.BOS.MC.App.ProductModelManager,Kingdee.BOS.MC.App");
                     ServiceFactory._mapServer.Add(typeof(IPackageService).AssemblyQualifiedName, "Kingdee.BOS.DeployService.DeployerService,Kingdee.BOS.DeployService");
@@ -113,8 +112,7 @@ namespace Kingdee.BOS.MC.Contracts
         /// </summary>
         public static IProductModelManager GetProductModelManagerService(Context ctx)
         {
-            var o = ServiceFactory.GetService<IProductModelManager>(ctx);
-            return o;
+            return ServiceFactory.GetService<IProductModelManager>(ctx);
         }
 
         /// <summary>
